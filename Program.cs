@@ -1,4 +1,4 @@
-// The start: plays the engine's part, calling the scripts' methods by name as Unity does.
+// Plays the engine's part, calling the scripts' methods by name as Unity does.
 using System;
 using System.Reflection;
 using UnityEngine;
